@@ -10,6 +10,20 @@ namespace WindowsApplication1
 {
 	public partial class Form1 : Form
 	{
+		public Form1()
+		{
+			this.InitializeComponent();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
 		/// <summary>
 		/// Builds every control and timer; Com_T1 ticks every 500 ms, Point every 20 ms.
 		/// </summary>
@@ -1297,5 +1311,161 @@ namespace WindowsApplication1
 			base.ResumeLayout(false);
 			base.PerformLayout();
 		}
+
+		private global::System.ComponentModel.IContainer components;
+		internal global::System.Windows.Forms.Timer Com_T1;
+		internal global::System.Windows.Forms.Label Lb_com1;
+		internal global::System.Windows.Forms.Label Lb_com2;
+		internal global::System.Windows.Forms.Label Lb_com3;
+		internal global::System.Windows.Forms.Button Bt_P1a;
+		internal global::System.Windows.Forms.Button Bt_P2a;
+		internal global::System.IO.Ports.SerialPort SerialPort1;
+		internal global::System.Windows.Forms.Timer Pow_T1;
+		internal global::System.Windows.Forms.Label Label2;
+		internal global::System.Windows.Forms.Button Bt_HZ2;
+		internal global::System.Windows.Forms.Button Bt_HZ1;
+		internal global::System.Windows.Forms.Button Bt_HZ6;
+		internal global::System.Windows.Forms.Button Bt_HZ5;
+		internal global::System.Windows.Forms.Button Bt_HZ4;
+		internal global::System.Windows.Forms.Button Bt_HZ3;
+		internal global::System.Windows.Forms.ComboBox CBox3;
+		internal global::System.Windows.Forms.Panel Panel7;
+		internal global::System.Windows.Forms.Panel P_Move;
+		internal global::System.Windows.Forms.Label Label10;
+		internal global::System.Windows.Forms.Button Bt_P2b;
+		internal global::System.Windows.Forms.Button Bt_P1b;
+		internal global::System.Windows.Forms.Label Lb_PowUP;
+		internal global::System.Windows.Forms.Label Lb_PowDOWN;
+		internal global::System.Windows.Forms.Label Lb_PowA;
+		internal global::System.Windows.Forms.Label F_Pow1;
+		internal global::System.Windows.Forms.Label Lb_PWM_C;
+		internal global::System.Windows.Forms.Label Lb_PWM_a;
+		internal global::System.Windows.Forms.Label Lb_PWM_b;
+		internal global::System.Windows.Forms.Timer Tx_T1;
+		internal global::System.Windows.Forms.Panel Panel13;
+		internal global::System.Windows.Forms.Panel P_S2;
+		internal global::System.Windows.Forms.Label Label18;
+		internal global::System.Windows.Forms.Panel Panel12;
+		internal global::System.Windows.Forms.Panel P_S1;
+		internal global::System.Windows.Forms.Label Label17;
+		internal global::System.Windows.Forms.Timer Auto_T1;
+		internal global::System.Windows.Forms.Label Lb_PowB;
+		internal global::System.Windows.Forms.Label bit4_0;
+		internal global::System.Windows.Forms.Label Lb_Data4;
+		internal global::System.Windows.Forms.Label F_Tx1;
+		internal global::System.Windows.Forms.Label RxData11;
+		internal global::System.Windows.Forms.Label TxData11_2;
+		internal global::System.Windows.Forms.Label Henkan2_in;
+		internal global::System.Windows.Forms.Label Henkan2_out;
+		internal global::System.Windows.Forms.Label RxData12;
+		internal global::System.Windows.Forms.Label RxData13;
+		internal global::System.Windows.Forms.Label bit4_1;
+		internal global::System.Windows.Forms.Label bit4_2;
+		internal global::System.Windows.Forms.Label bit4_3;
+		internal global::System.Windows.Forms.Label bit4_4;
+		internal global::System.Windows.Forms.Label bit4_5;
+		internal global::System.Windows.Forms.Label bit4_6;
+		internal global::System.Windows.Forms.Label bit4_7;
+		internal global::System.Windows.Forms.Label Rbit11_2;
+		internal global::System.Windows.Forms.Label F_Rx1;
+		internal global::System.Windows.Forms.Label F_Rx2;
+		internal global::System.Windows.Forms.Label bit_S1;
+		internal global::System.Windows.Forms.Label bit_S2;
+		internal global::System.Windows.Forms.ListBox Program_List;
+		internal global::System.Windows.Forms.Button Bt_Re1;
+		internal global::System.Windows.Forms.TextBox Tx_Program;
+		internal global::System.Windows.Forms.Label Program_Name;
+		internal global::System.Windows.Forms.Label Pro_b;
+		internal global::System.Windows.Forms.Label Pro_a;
+		internal global::System.Windows.Forms.Label Label25;
+		internal global::System.Windows.Forms.TextBox Au_Tx1;
+		internal global::System.Windows.Forms.TextBox Au_Tx2;
+		internal global::System.Windows.Forms.Label Label26;
+		internal global::System.Windows.Forms.Label AutoStartF;
+		internal global::System.Windows.Forms.Label Au_C1;
+		internal global::System.Windows.Forms.Label Au_C2;
+		internal global::System.Windows.Forms.Label Au_PGNo1;
+		internal global::System.Windows.Forms.Label Label27;
+		internal global::System.Windows.Forms.TextBox Au_Tx3;
+		internal global::System.Windows.Forms.Label Au_sp1;
+		internal global::System.Windows.Forms.Label Au_sp2;
+		internal global::System.Windows.Forms.Label Au_sp3;
+		internal global::System.Windows.Forms.Button Bt_Au_kousin;
+		internal global::System.Windows.Forms.Label Label28;
+		internal global::System.Windows.Forms.CheckBox Au_CkBox1;
+		internal global::System.Windows.Forms.TextBox Tx_PGok;
+		internal global::System.Windows.Forms.Label Au_ok;
+		internal global::System.Windows.Forms.Label Label22;
+		internal global::System.Windows.Forms.Label au_pf;
+		internal global::System.Windows.Forms.Label a_100F;
+		internal global::System.Windows.Forms.Label a_100C;
+		internal global::System.Windows.Forms.Timer Point;
+		internal global::System.Windows.Forms.Label Poi_1;
+		internal global::System.Windows.Forms.Label Poi_2;
+		internal global::System.Windows.Forms.Label Poi_3;
+		internal global::System.Windows.Forms.Label Reset1;
+		internal global::System.Windows.Forms.Timer Time_T1;
+		internal global::System.Windows.Forms.CheckBox ChBox1;
+		internal global::System.Windows.Forms.Label Lb_sp_F1;
+		internal global::System.Windows.Forms.Timer Sp_T1;
+		internal global::System.Windows.Forms.Label Lb_sp_F2;
+		internal global::System.Windows.Forms.PictureBox PictureBox3;
+		internal global::System.Windows.Forms.Label Lb_sp_C1;
+		internal global::System.Windows.Forms.GroupBox GroupBox7;
+		internal global::System.Windows.Forms.Button COM_Bt;
+		internal global::System.Windows.Forms.TextBox Com_Tx;
+		internal global::System.Windows.Forms.ListBox COM_List;
+		internal global::System.Windows.Forms.Panel Panel31;
+		internal global::System.Windows.Forms.Label Label36;
+		internal global::System.Windows.Forms.TextBox Tx_PowD;
+		internal global::System.Windows.Forms.Panel Panel1;
+		internal global::System.Windows.Forms.TextBox Tx_Hz02;
+		internal global::System.Windows.Forms.Label Label35;
+		internal global::System.Windows.Forms.Panel Panel32;
+		internal global::System.Windows.Forms.Label Label31;
+		internal global::System.Windows.Forms.ComboBox CBox2;
+		internal global::System.Windows.Forms.Label Label32;
+		internal global::System.Windows.Forms.Panel Panel30;
+		internal global::System.Windows.Forms.Label Label33;
+		internal global::System.Windows.Forms.Label Label34;
+		internal global::System.Windows.Forms.ComboBox CBox10;
+		internal global::System.Windows.Forms.Button Bt_PowUP;
+		internal global::System.Windows.Forms.Button Bt_PowDOWN;
+		internal global::System.Windows.Forms.Button Bt_PowFR;
+		internal global::System.Windows.Forms.Button Bt_PowSTOP;
+		internal global::System.Windows.Forms.Label COM_F1;
+		internal global::System.Windows.Forms.Label COM_C1;
+		internal global::System.Windows.Forms.Label Label37;
+		internal global::System.Windows.Forms.Label Label38;
+		internal global::System.Windows.Forms.Panel Panel36;
+		internal global::System.Windows.Forms.Label Label39;
+		internal global::System.Windows.Forms.Label Label40;
+		internal global::System.Windows.Forms.Panel Panel2;
+		internal global::System.Windows.Forms.Panel Panel3;
+		internal global::System.Windows.Forms.Panel Panel6;
+		internal global::System.Windows.Forms.Label Label41;
+		internal global::System.Windows.Forms.Panel Panel5;
+		internal global::System.Windows.Forms.GroupBox GroupBox1;
+		internal global::System.Windows.Forms.TextBox Tx_zidou;
+		internal global::System.Windows.Forms.Button Bt_AutoStart;
+		internal global::System.Windows.Forms.Panel Panel4;
+		internal global::System.Windows.Forms.Panel Panel8;
+		internal global::System.Windows.Forms.Panel Pn10;
+		internal global::System.Windows.Forms.Panel Panel10;
+		internal global::System.Windows.Forms.Panel Panel9;
+		internal global::System.Windows.Forms.Panel Panel11;
+		internal global::System.Windows.Forms.Label Label1;
+		internal global::System.Windows.Forms.ListBox ListBox2;
+		internal global::System.Windows.Forms.Panel Panel14;
+		internal global::System.Windows.Forms.Panel Panel15;
+		internal global::System.Windows.Forms.Button Bt_PS;
+		internal global::System.Windows.Forms.Label Label3;
+		internal global::System.Windows.Forms.Button Bt_PP;
+		internal global::System.Windows.Forms.Label Au_music;
+		internal global::System.Windows.Forms.TabControl TabControl1;
+		internal global::System.Windows.Forms.TabPage TabPage1;
+		internal global::System.Windows.Forms.TabPage TabPage2;
+		internal global::System.Windows.Forms.PictureBox PB_R;
+		internal global::System.Windows.Forms.PictureBox PB_F;
 	}
 }

@@ -1,9 +1,5 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
-using System.Timers;
 using System.Windows.Forms;
 
 namespace WindowsApplication1
